@@ -1,0 +1,10 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.Repository
+{
+  public interface IDICOMAssociationContext
+  {
+    /// <summary>
+    /// Write-only label that describes what the association is used for.
+    /// </summary>
+    string AssociationUsage{ set;}
+  }
+}

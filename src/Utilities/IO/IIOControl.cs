@@ -1,0 +1,11 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Utilities.IO
+{
+	public interface IIOControl
+	{
+		/// <summary>
+		/// Flush comes before Close when buffered data must be written out.
+		/// </summary>
+		void Flush();
+		void Close();
+	}
+}

@@ -1,0 +1,5 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Utilities {
+	public interface IObjectCreator {
+		object CreateInstance();
+	}
+}
