@@ -45,6 +45,6 @@ namespace Zentevik.EvvaVex.Private.Interfaces.CRC
         /// <exception cref="System.NotSupportedException">Thrown when the stream doesnt support reading the data</exception>
         /// <exception cref="System.ObjectDisposedException">Thrown when the stream is accessed after disposal</exception>
         /// <exception cref="System.IO.IOException">Thrown when any dataread error</exception>
-        ulong CalculateCRCForStream(Stream theInputStream);
+        ulong CalculateCRCForStream(System.IO.Stream theInputStream);
     }
 }

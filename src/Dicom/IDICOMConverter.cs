@@ -32,7 +32,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Dicom
     /// Reads length bytes starting at startOffset in the stream.
     /// </summary>
     IDataObject ReadDataObjectFromDICOMStream(
-      Stream stream, 
+      System.IO.Stream stream, 
       int startOffset, 
       int length,
       bool preferRandomBulk);

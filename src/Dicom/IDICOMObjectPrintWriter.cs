@@ -11,7 +11,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Dicom
 		/// <summary>
 		/// Write only; it names the stream that printed output goes to.
 		/// </summary>
-		Stream OutputStream
+		System.IO.Stream OutputStream
 		{
 			set;
 		}

@@ -1,4 +1,3 @@
-using Zentevik.EvvaVex.Public.Interfaces.DataAccess.Acknowledgements;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Dicom

@@ -13,6 +13,6 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Dicom
     /// <summary>
     /// Only the tags listed in interestedTags are extracted.
     /// </summary>
-    IDataObject ExtractFromDICOM(Stream stream, uint[] interestedTags);
+    IDataObject ExtractFromDICOM(System.IO.Stream stream, uint[] interestedTags);
   }
 }

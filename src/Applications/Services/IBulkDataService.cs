@@ -2,7 +2,6 @@ using System;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.Repository;
 using Zentevik.EvvaVex.Private.Interfaces.DataAccess.Repository;
-using Zentevik.EvvaVex.Private.Interfaces.Types.General;
 using Zentevik.EvvaVex.Public.Interfaces.Services.ComponentControl;
 using Zentevik.EvvaVex.Private.Interfaces.Types.BulkData;
 

@@ -1,4 +1,3 @@
-using Zentevik.EvvaVex.Public.Interfaces.Applications.Services.Types;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 using Zentevik.EvvaVex.Public.Interfaces.Services.ComponentControl;
 using System.ServiceModel;

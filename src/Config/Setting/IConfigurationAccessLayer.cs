@@ -2,7 +2,6 @@ using System.Collections;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.InformationModels;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.Repository;
-using Zentevik.EvvaVex.Private.Interfaces.Types.General;
 
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Config.Setting {

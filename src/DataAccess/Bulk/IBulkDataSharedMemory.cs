@@ -7,7 +7,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.Bulk
   /// <summary>
   /// INTERNAL USE ONLY: subject to change without further notice
   /// </summary>
-  [Private.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
+  [Private.Interfaces.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
   public interface IBulkDataSharedMemory
   {
     /// <summary>

@@ -7,7 +7,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.DataObject
   /// <summary>
   /// Internal use only. Subject to change without further notice.
   /// </summary>
-  [Private.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
+  [Private.Interfaces.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
   public interface IDataObjectVerifier
   {
     /// <summary>

@@ -3,7 +3,7 @@ using Public=Zentevik.EvvaVex.Public.Interfaces;
 using Private=Zentevik.EvvaVex.Private.Interfaces;
 namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.Repository
 {
-  [Private.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
+  [Private.Interfaces.Utilities.ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")] 
   public interface ICheapAccess
   {
     // is permitted to be optimized (not propagate)

@@ -1,4 +1,3 @@
-using Zentevik.EvvaVex.Public.Interfaces.DataAccess.Streamer;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.Streamer

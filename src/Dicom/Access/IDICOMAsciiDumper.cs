@@ -1,6 +1,5 @@
 using System.Collections;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
-using Zentevik.EvvaVex.Private.Interfaces.Utilities.Exceptions;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Dicom.Access
 {

@@ -1,5 +1,4 @@
 using System;
-using Zentevik.EvvaVex.Public.Interfaces.Log.Manager;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Log.IDResolver
 {

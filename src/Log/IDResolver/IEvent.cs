@@ -1,5 +1,6 @@
 using System;
 using Zentevik.EvvaVex.Public.Interfaces.Log.Service;
+using Zentevik.EvvaVex.Private.Interfaces.TestFramework;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Log.IDResolver
 {

@@ -1,4 +1,3 @@
-using Zentevik.EvvaVex.Public.Interfaces.Log.Manager;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Log.IDResolver
 {

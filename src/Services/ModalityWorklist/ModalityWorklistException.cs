@@ -1,7 +1,5 @@
 using System;
 using System.Security.Permissions;
-using Zentevik.EvvaVex.Public.Types.Enums.ErrorSeverityCode;
-using Zentevik.EvvaVex.Public.Interfaces.Services.Base.AppFaultExceptions;
 namespace Zentevik.EvvaVex.Private.Interfaces.Services.ModalityWorklist
 {
     /// <summary>

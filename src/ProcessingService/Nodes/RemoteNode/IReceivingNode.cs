@@ -1,7 +1,6 @@
 using System;
 using Zentevik.EvvaVex.Private.Interfaces.ProcessingService.Nodes;
 using Zentevik.EvvaVex.Private.Interfaces.Utilities;
-using Zentevik.EvvaVex.Public.Interfaces.Services.ComponentControl.PackagingService;
 using Zentevik.EvvaVex.Public.Interfaces.Viewing;
 using Zentevik.EvvaVex.Public.Interfaces.Viewing.Utilities;
 

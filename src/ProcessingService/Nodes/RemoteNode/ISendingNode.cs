@@ -1,5 +1,4 @@
 using Zentevik.EvvaVex.Private.Interfaces.Utilities;
-using Zentevik.EvvaVex.Public.Interfaces.Services.ComponentControl.PackagingService;
 using Zentevik.EvvaVex.Public.Interfaces.Viewing;
 using Zentevik.EvvaVex.Public.Interfaces.Viewing.Utilities;
 

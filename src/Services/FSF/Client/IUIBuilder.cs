@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 
 namespace Zentevik.EvvaVex.Private.Interfaces.Services.FSF.Client
