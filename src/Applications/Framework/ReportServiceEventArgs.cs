@@ -193,6 +193,9 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Applications.Framework
     /// Notification arguments for report service events
     /// </summary>
     [DataContract]
+    [KnownType(typeof(ReportStateChangedNotificationEventArgs))]
+    [KnownType(typeof(ReportModifyNotificationEventArgs))]
+    [KnownType(typeof(KeyImageManagerNotificationEventArgs))]
     public class ReportServiceNotificationEventArgs : EventArgs
     {
         /// <summary>
