@@ -36,5 +36,12 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Utilities
             this.data = data;
         }
 
+        /// <summary>
+        /// Calls the callback delegate with the given data.
+        /// </summary>
+        public void FireEvent()
+        {
+            callbackDelegate.DynamicInvoke(data);
+        }
     }
 }
