@@ -33,7 +33,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.FieldService
         /// <summary>
         /// Indicates failure occured while starting the image test.
         /// </summary>
-        public const int fsimTestNotStarted = 0x3003;
+        public const int fsimTestNotStarted = 0x3005;
 
         /// <summary>
         /// Indicates failure occured while trying to connect to a remote destination/requester.

@@ -23,7 +23,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.Repository
         /// <summary>
         /// Definition for Patient Management Association Context.
         /// </summary>
-        public static readonly string PatientManagement = "PrintManagement";
+        public static readonly string PatientManagement = "PatientManagement";
 
         /// <summary>
         /// Definition for Print Association Context.
