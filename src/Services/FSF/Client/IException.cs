@@ -3,18 +3,13 @@ using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 namespace Zentevik.EvvaVex.Private.Interfaces.Services.FSF.Client
 {
 	/// <summary>
-	/// Delivers only the result, with no sender.
+	/// Summary description for IException.
 	/// </summary>
-	public delegate void CommandCompletedEventHandler(IDataObject CmdResult);
-	
-	/// <summary>
-	/// Summary description for ICommandManagerEvents.
-	/// </summary>
-	public interface ICommandManagerEvents
+	public interface IException
 	{
 		/// <summary>
-		/// Raised when a command finishes, with its result.
+		/// Handles an exception object raised for the given context.
 		/// </summary>
-		event CommandCompletedEventHandler       CommandCompletedEvent;
+		void HandleException(IDataObject contextInfo, object exceptionObject);
 	}
 }
