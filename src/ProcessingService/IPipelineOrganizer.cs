@@ -88,7 +88,8 @@ namespace Zentevik.EvvaVex.Private.Interfaces.ProcessingService
 
     /// <summary>
     /// Interface used by the PRS to expose functionality that the pipeline
-    /// organizer needs but that the client wouldn't normally use.    /// </summary>
+    /// organizer needs but that the client wouldn't normally use.
+    /// </summary>
     public interface IPipelineOrganizerModify
     {
         /// <summary>

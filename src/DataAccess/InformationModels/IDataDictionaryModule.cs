@@ -73,7 +73,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.InformationModels
     void AddAggregatedObjectType(
       IDataObjectTypeDefinition aggregatedObjectTypeDefinition, string usage );
     /// <summary>
-    /// The collection contains as items IDataObjectTypeDefinition_3_000003
+    /// The collection contains as items IDataObjectTypeDefinition
     /// </summary>
     IList AggregatedObjectTypes{ get;}
 

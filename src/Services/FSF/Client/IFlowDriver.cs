@@ -44,7 +44,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Services.FSF.Client
 
 		/// <summary>
 		/// This property will always be consulted after GetData has returned and after receiving some callback 
-		/// from driver ie., SetDataifficult that driver is shutting down, so client could avoid calling
+		/// from driver ie., SetData lest that driver is shutting down, so client could avoid calling
 		/// SetData function to user rather give a message to the user that the pipe line is shutting down.
 		/// </summary>
 		bool IsSessionShutdownByServer { get; set;}
