@@ -311,17 +311,17 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.DataObject
         /// <summary>
         /// Constant describing the default PMS VR (UNSIGNED) for a preset PMSVR_UNSIGNED_OR_SHORT list.
         /// </summary>
-        public const int DEFAULT_PMS_VR_FOR_VR_UNSIGNED_OR_SHORT = 3;
+        public const int DEFAULT_PMS_VR_FOR_VR_UNSIGNED_OR_SHORT = PMSVR_UNSIGNED_SHORT;
 
         /// <summary>
         /// Constant describing the default PMS VR (UNSIGNED) for a preset PMSVR_UNSIGNED_OR_SHORT_ARRAY list.
         /// </summary>
-        public const int DEFAULT_PMS_VR_FOR_VR_UNSIGNED_OR_SHORT_ARRAY = 4;
+        public const int DEFAULT_PMS_VR_FOR_VR_UNSIGNED_OR_SHORT_ARRAY = PMSVR_UNSIGNED_SHORT_ARRAY;
 
         /// <summary>
         /// Constant describing the default PMS VR (UNSIGNED) for a preset PMSVR_WILDCARD list.
         /// </summary>
-        public const int DEFAULT_PMS_VR_FOR_VR_WILDCARD = 3;
+        public const int DEFAULT_PMS_VR_FOR_VR_WILDCARD = PMSVR_UNSIGNED_SHORT;
 
         /// <summary>
         /// Constant to specifiy a DICOM (preset) list of OW and OB entries.
@@ -346,22 +346,22 @@ namespace Zentevik.EvvaVex.Private.Interfaces.DataAccess.DataObject
         /// <summary>
         /// Constant describing the default DICOM VR (OW) for a preset VR_OW_OB list.
         /// </summary>
-        public const int DEFAULT_DICOM_VR_FOR_VR_OW_OB = 13;
+        public const int DEFAULT_DICOM_VR_FOR_VR_OW_OB = VR_OW;
 
         /// <summary>
         /// Constant describing the default DICOM VR (US) for a preset VR_US_SS list.
         /// </summary>
-        public const int DEFAULT_DICOM_VR_FOR_VR_US_SS = 24;
+        public const int DEFAULT_DICOM_VR_FOR_VR_US_SS = VR_US;
 
         /// <summary>
         /// Constant describing the default DICOM VR (US) for a preset VR_US_SS_OW list.
         /// </summary>
-        public const int DEFAULT_DICOM_VR_FOR_VR_US_SS_OW = 24;
+        public const int DEFAULT_DICOM_VR_FOR_VR_US_SS_OW = VR_US;
 
         /// <summary>
         /// Constant describing the default DICOM VR (US) for a preset VR_WILDCARD list.
         /// </summary>
-        public const int DEFAULT_DICOM_VR_FOR_VR_WILDCARD = 24;
+        public const int DEFAULT_DICOM_VR_FOR_VR_WILDCARD = VR_US;
 
         /// <summary>
         /// Constant for a DICOM data type 1.
